@@ -18,7 +18,7 @@ public class WeaponBase : MonoBehaviour, PosHelper
     public virtual Collider2D Trigger() {
         // Nothing happens while the Animator's Attack flag is still set.
         if(!animator.GetBool("Attack")) {
-            if(timeRem <= delayTime) {
+            if(timeRem >= delayTime) {
                 animator.SetBool("Attack", true);
                 timeRem = 0f;
                 TriggerStage();

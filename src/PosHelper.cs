@@ -1,0 +1,5 @@
+public interface PosHelper
+{
+    void RotateTo(float deg);
+    void MoveTo(float x, float y);
+}
